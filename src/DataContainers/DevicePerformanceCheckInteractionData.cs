@@ -1,0 +1,9 @@
+namespace Encore.DataContainers
+{
+	/// <summary>
+	/// Performance-check codes checked by IDevicePerformanceCheckValidator.
+	/// </summary>
+	public class DevicePerformanceCheckInteractionData
+	{
+	}
+}

@@ -1,0 +1,9 @@
+namespace Encore.DataContainers
+{
+	/// <summary>
+	/// A therapy download checked by ITherapyDownloadValidator.
+	/// </summary>
+	public class TherapyDownloadData
+	{
+	}
+}

@@ -1,0 +1,9 @@
+namespace Encore.DataContainers.UserFields
+{
+	/// <summary>
+	/// A user field container checked by UserFieldContainerValidatorBase.
+	/// </summary>
+	public class UserFieldContainer
+	{
+	}
+}
