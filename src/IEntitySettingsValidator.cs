@@ -113,11 +113,9 @@ namespace Encore.BL.Validation.Interface
 		public const string INVALID_CHANGEIN_PERIODIC_BREATHING_PERCENT_MESSAGE = "Invalid change in percent in periodic breathing.  Value must be > 0 and < 100.";
 
 		/// <summary>
-		/// Suffix is identical to that of INVALID_AVERAGE_PERIODIC_BREATHING_PERCENT_KEY, so both
-		/// settings resolve to the same key and the same translated text. Its range is 30 to 300
-		/// minutes.
+		/// Its range is 30 to 300 minutes.
 		/// </summary>
-		public const string INVALID_AVERAGE_PERIODIC_BREATHING_MINUTES_KEY = COMPLIANCE_KEY_PREFIX + "InvalidAveragePeriodicBreathing";
+		public const string INVALID_AVERAGE_PERIODIC_BREATHING_MINUTES_KEY = COMPLIANCE_KEY_PREFIX + "InvalidAveragePeriodicBreathingMinutes";
 		public const string INVALID_AVERAGE_PERIODIC_BREATHING_MINUTES_MESSAGE = "Invalid average minutes in periodic breathing.  Value must be > 29 and < 301.";
 
 		public const string INVALID_BASE_DAYS_PATIENT_TRIGGERED_BREATHS_KEY = COMPLIANCE_KEY_PREFIX + "InvalidBaseDaysPatientTriggeredBreaths";
