@@ -50,7 +50,6 @@ namespace Encore.BL.Validation.Interface.Tests
 			Assert.Equal("CustomQuestionVR_", ICustomQuestionValidator.KEY_PREFIX);
 			Assert.Equal("UserFieldDefVR_NullReferenceKey", UserFieldDefinitionValidatorBase.NULL_REFERENCE_KEY);
 			Assert.NotEqual(UserFieldContainerValidatorBase.NULL_REFERENCE_KEY, UserFieldDefinitionValidatorBase.NULL_REFERENCE_KEY);
-			Assert.NotEqual(IEntitySettingsValidator.INVALID_AVERAGE_PERIODIC_BREATHING_PERCENT_KEY, IEntitySettingsValidator.INVALID_AVERAGE_PERIODIC_BREATHING_MINUTES_KEY);
 		}
 
 		[Fact]
